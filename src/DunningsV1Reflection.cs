@@ -7,25 +7,28 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.WelneNix.v1 {
 
-  public static class DunningsV1Reflection {
+  /// <summary>Holder for reflection information generated from api/welnenix/v1/dunnings-v1.proto</summary>
+  public static partial class DunningsV1Reflection {
 
     #region Descriptor
-    /// <summary>
-    /// Never null after type initialization succeeds.
-    /// </summary>
+    /// <summary>File descriptor for api/welnenix/v1/dunnings-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
+    /// <summary>
+    /// Assigned only by the static constructor and never reassigned afterwards.
+    /// </summary>
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// The runtime runs this once per process before Descriptor is first read, so the descriptor is
-    /// built once and shared.
+    /// Runs once, on first access to any static member of this class, so the descriptor is built
+    /// lazily and at most one time per application domain; a failure here surfaces as a
+    /// TypeInitializationException on every later access.
     /// </summary>
     static DunningsV1Reflection() {
-      // These bytes are a serialized file descriptor and are regenerated from the schema, not
-      // edited. Any malformed or truncated chunk throws inside the static constructor, and every
-      // later use of this class then fails with TypeInitializationException.
+      // The serialized FileDescriptorProto is kept as Base64 text split across string pieces; the
+      // pieces must be concatenated in exactly this order, since changing any character corrupts
+      // the descriptor and makes parsing fail at startup.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ci9hcGkvc2FuZWRhY2NvdW50cmVjZWl2YWJsZS92MS9kdW5uaW5ncy12MS5w",
@@ -66,10 +69,9 @@ namespace App.Grpc.Protobuf.WelneNix.v1 {
             "dFJlY2VpdmFibGUudjHKAitBcHBcR3JwY1xQcm90b2J1ZlxTYW5lZEFjY291",
             "bnRSZWNlaXZhYmxlXHYx4gI3QXBwXEdycGNcUHJvdG9idWZcU2FuZWRBY2Nv",
             "dW50UmVjZWl2YWJsZVx2MVxHUEJNZXRhZGF0YWIGcHJvdG8z"));
-      // Dependency descriptors are listed in the order the serialized file declares its imports.
-      // Reading them here also runs their own static constructors first, so they exist before this
-      // file is linked. The null type info means no message, enum or extension types from this
-      // file map to CLR classes.
+      // The dependency array must list every file this descriptor imports, in import order, so
+      // that cross-file message types used by the service methods can be resolved; a missing or
+      // reordered entry makes descriptor building throw when the class is first touched.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.WelneNix.v1.DTO.DunningsV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
@@ -79,5 +81,4 @@ namespace App.Grpc.Protobuf.WelneNix.v1 {
   }
 }
 
-#pragma warning restore 1591, 0612, 3021, 8981
-#endregion
+#endregion Designer generated code

@@ -7,23 +7,26 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.WelneNix.v1 {
 
-  /// <summary>
-  /// Holds the reflection descriptor for this file, which client stubs use to describe the service.
-  /// </summary>
-  public static class PaymentreceiptreferencesV1Reflection {
+  /// <summary>Holder for reflection information generated from api/welnenix/v1/paymentreceiptreferences-v1.proto</summary>
+  public static partial class PaymentreceiptreferencesV1Reflection {
 
     #region Descriptor
+    /// <summary>File descriptor for api/welnenix/v1/paymentreceiptreferences-v1.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Returns the descriptor built by the static constructor; it is never null once the class is
+      // initialized.
+      get { return descriptor; }
+    }
     private static pbr::FileDescriptor descriptor;
-    public static pbr::FileDescriptor Descriptor => descriptor;
 
     /// <summary>
-    /// The static constructor runs once, before Descriptor is first read, so the descriptor is
-    /// never observed as null.
+    /// The static constructor runs once, on first access to the class, so the descriptor is decoded
+    /// and linked a single time and shared afterwards.
     /// </summary>
     static PaymentreceiptreferencesV1Reflection() {
-      // These bytes are a serialized file descriptor, decoded once per process. Any hand edit that
-      // leaves it unparseable makes the type initializer throw, and every later access then fails
-      // with TypeInitializationException.
+      // The base64 text is the serialized file descriptor. It must be left byte-for-byte intact,
+      // because any edit changes or corrupts the decoded descriptor and makes building it fail
+      // when the class is first used.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Cj9hcGkvc2FuZWRhY2NvdW50cmVjZWl2YWJsZS92MS9wYXltZW50cmVjZWlw",
@@ -66,15 +69,16 @@ namespace App.Grpc.Protobuf.WelneNix.v1 {
             "dG9idWZcU2FuZWRBY2NvdW50UmVjZWl2YWJsZVx2MeICN0FwcFxHcnBjXFBy",
             "b3RvYnVmXFNhbmVkQWNjb3VudFJlY2VpdmFibGVcdjFcR1BCTWV0YWRhdGFi",
             "BnByb3RvMw=="));
-      // The dependency descriptors must be built before this one, because names referenced in this
-      // file are resolved against them. If either is left out, the build throws. The null type
-      // info means this file declares no message, enum or extension types of its own.
+      // The dependency array must list the descriptors of every file this one imports, in the same
+      // order as its imports: first the payment receipt references message definitions, then the
+      // shared common definitions. Reading their Descriptor properties runs those classes' static
+      // constructors first, so the referenced request and response types resolve when this
+      // descriptor is built.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.WelneNix.v1.DTO.PaymentreceiptreferencesV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion
-
   }
 }
 

@@ -1,30 +1,33 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using System;
-using grpc = global::Grpc.Core;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-
+using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.WelneNix.v1 {
-  /// <summary>Holder for reflection information generated from api/welnenix/v1/proformainvoices-v1.proto</summary>
-  public static class ProformainvoicesV1Reflection {
-    #region Descriptor
-    /// <summary>
-    /// Assigned only in the static constructor, so it is never null when read through Descriptor.
-    /// </summary>
-    private static pbr::FileDescriptor descriptor;
 
+  /// <summary>Holder for reflection information generated from api/welnenix/v1/proformainvoices-v1.proto</summary>
+  public static partial class ProformainvoicesV1Reflection {
+    #region Descriptor
+    /// <summary>File descriptor for api/welnenix/v1/proformainvoices-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
+      // Never null once read, since reading it runs the static constructor that assigns it.
       get { return descriptor; }
     }
     /// <summary>
-    /// The runtime runs this once, before the first read of Descriptor. If it throws, every later
-    /// use of this class raises TypeInitializationException.
+    /// Assigned only in the static constructor.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// Runs once, before the first access to Descriptor, so the descriptor is built only when this
+    /// type is first touched.
     /// </summary>
     static ProformainvoicesV1Reflection() {
-      // Base64 text of the serialized file descriptor. Any change must come from regenerating it
-      // from the .proto file, because the bytes have to stay consistent with the dependency list
-      // passed below.
+      // The encoded bytes are the serialized file descriptor. Any change here must keep it a valid
+      // descriptor that matches the dependencies passed below, or type initialization throws and
+      // every use of this class fails.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjdhcGkvc2FuZWRhY2NvdW50cmVjZWl2YWJsZS92MS9wcm9mb3JtYWludm9p",
@@ -68,14 +71,16 @@ namespace App.Grpc.Protobuf.WelneNix.v1 {
             "R3JwY1xQcm90b2J1ZlxTYW5lZEFjY291bnRSZWNlaXZhYmxlXHYx4gI3QXBw",
             "XEdycGNcUHJvdG9idWZcU2FuZWRBY2NvdW50UmVjZWl2YWJsZVx2MVxHUEJN",
             "ZXRhZGF0YWIGcHJvdG8z"));
-      // The dependency descriptors are read here so their static constructors run first, since
-      // this file refers to their types. The null arguments mean no message, enum or extension
-      // types from this file are bound to CLR types.
+      // The dependency array holds the descriptors of the imported DTO and common files. It must
+      // list them in the order the serialized file imports them, or their types cannot be
+      // resolved. Those dependency descriptors are built first, through their own static
+      // constructors.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.WelneNix.v1.DTO.ProformainvoicesV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion
+
   }
 }
 

@@ -620,34 +620,34 @@ namespace App.Grpc.Protobuf.WelneNix.v1.DTO {
 
     /// <summary>Field number for the "SalesInvoiceItems" field.</summary>
     public const int SalesInvoiceItemsFieldNumber = 44;
-    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceItemsReqDto> _repeated_salesInvoiceItems_codec
-        = pb::FieldCodec.ForMessage(354, global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceItemsReqDto.Parser);
-    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceItemsReqDto> salesInvoiceItems_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceItemsReqDto>();
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceItemsReqDto> _repeated_salesInvoiceItems_codec
+        = pb::FieldCodec.ForMessage(354, global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceItemsReqDto.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceItemsReqDto> salesInvoiceItems_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceItemsReqDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceItemsReqDto> SalesInvoiceItems {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceItemsReqDto> SalesInvoiceItems {
       get { return salesInvoiceItems_; }
     }
 
     /// <summary>Field number for the "SalesInvoiceJournalDetails" field.</summary>
     public const int SalesInvoiceJournalDetailsFieldNumber = 46;
-    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceJournalDetailsReqDto> _repeated_salesInvoiceJournalDetails_codec
-        = pb::FieldCodec.ForMessage(370, global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceJournalDetailsReqDto.Parser);
-    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceJournalDetailsReqDto> salesInvoiceJournalDetails_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceJournalDetailsReqDto>();
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceJournalDetailsReqDto> _repeated_salesInvoiceJournalDetails_codec
+        = pb::FieldCodec.ForMessage(370, global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceJournalDetailsReqDto.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceJournalDetailsReqDto> salesInvoiceJournalDetails_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceJournalDetailsReqDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoiceJournalDetailsReqDto> SalesInvoiceJournalDetails {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoiceJournalDetailsReqDto> SalesInvoiceJournalDetails {
       get { return salesInvoiceJournalDetails_; }
     }
 
     /// <summary>Field number for the "SalesInvoicePaymentSchedules" field.</summary>
     public const int SalesInvoicePaymentSchedulesFieldNumber = 48;
-    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoicePaymentSchedulesReqDto> _repeated_salesInvoicePaymentSchedules_codec
-        = pb::FieldCodec.ForMessage(386, global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoicePaymentSchedulesReqDto.Parser);
-    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoicePaymentSchedulesReqDto> salesInvoicePaymentSchedules_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoicePaymentSchedulesReqDto>();
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoicePaymentSchedulesReqDto> _repeated_salesInvoicePaymentSchedules_codec
+        = pb::FieldCodec.ForMessage(386, global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoicePaymentSchedulesReqDto.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoicePaymentSchedulesReqDto> salesInvoicePaymentSchedules_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoicePaymentSchedulesReqDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.AddSalesInvoicePaymentSchedulesReqDto> SalesInvoicePaymentSchedules {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.WelneNix.v1.DTO.AddSalesInvoicePaymentSchedulesReqDto> SalesInvoicePaymentSchedules {
       get { return salesInvoicePaymentSchedules_; }
     }
 

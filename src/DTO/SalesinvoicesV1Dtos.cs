@@ -496,18 +496,18 @@ namespace App.Grpc.Protobuf.WelneNix.v1.DTO {
     /// does not know the field, reads as NotReportedYet. It does not read as failed or reported.
     /// Code that checks for this value cannot tell "never reported" apart from "not set".
     /// </summary>
-    [pbr::OriginalName("SalesInvoice_NotReportedYet")] SalesInvoice_NotReportedYet = 0,
+    [pbr::OriginalName("SalesInvoice_NotReportedYet")] SalesInvoiceNotReportedYet = 0,
     /// <summary>
     /// A value of 1 marks an attempt that failed. Because it is separate from 0, callers can pick
     /// out invoices to retry without also picking up invoices that were never attempted.
     /// </summary>
-    [pbr::OriginalName("SalesInvoice_ReportingFailed")] SalesInvoice_ReportingFailed = 1,
+    [pbr::OriginalName("SalesInvoice_ReportingFailed")] SalesInvoiceReportingFailed = 1,
     /// <summary>
     /// A value of 2 marks an invoice the authority has accepted. If a number outside 0 to 2 arrives
     /// from a newer sender, C# keeps it as a raw enum value. A switch statement over this enum
     /// therefore needs a default branch.
     /// </summary>
-    [pbr::OriginalName("SalesInvoice_Reported")] SalesInvoice_Reported = 2,
+    [pbr::OriginalName("SalesInvoice_Reported")] SalesInvoiceReported = 2,
   }
 
   /// <summary>
@@ -517,12 +517,12 @@ namespace App.Grpc.Protobuf.WelneNix.v1.DTO {
   /// </summary>
   public enum SalesInvoiceTypes {
     /// <summary>
-    /// The C# member is SalesInvoiceTypesNa, but OriginalName keeps SalesInvoiceTypes_NA. JSON
+    /// The C# member is Na, but OriginalName keeps SalesInvoiceTypes_NA. JSON
     /// output uses the attribute's name, so text-based clients have to match SalesInvoiceTypes_NA,
     /// not the C# member name. Zero is also the proto3 default: a response that never set the type
     /// reads as this value, not as Normal.
     /// </summary>
-    [pbr::OriginalName("SalesInvoiceTypes_NA")] SalesInvoiceTypesNa = 0,
+    [pbr::OriginalName("SalesInvoiceTypes_NA")] Na = 0,
     /// <summary>
     /// A value of 1 is sent for invoices marked Normal. Keep the number fixed, because stored
     /// responses and other services compare against 1, not against the name.

@@ -1,8 +1,0 @@
-#pragma warning disable 0414, 1591, 8981
-#region Designer generated code
-
-using grpc = global::Grpc.Core;
-
-namespace App.Grpc.Protobuf.WelneNix.v1 {
-}
-#endregion

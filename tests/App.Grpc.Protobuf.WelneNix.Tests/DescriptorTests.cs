@@ -33,5 +33,6 @@ public class DescriptorTests
         }
 
         Assert.Equal("EnumPaymentReferenceTypesV1", EnumPaymentReferenceTypesV1.Descriptor.Name);
+        Assert.Equal("ProformaInvoiceItemsV1", ProformaInvoiceItemsV1.Descriptor.Name);
     }
 }

@@ -150,7 +150,7 @@ public static class Wire
         }
         var child = type.Parser.ParseFrom(bytes);
         if (type.File == WrappersReflection.Descriptor) return type.FindFieldByNumber(1).Accessor.GetValue(child);
-        if (type.File.Package != "google.protobuf") AssertFieldByField(child, bytes);
+        if (!IsWellKnown(field)) AssertFieldByField(child, bytes);
         return child;
     }
 }

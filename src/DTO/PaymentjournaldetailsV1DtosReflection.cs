@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.WelneNix.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from WelneNix/v1/DTO/paymentjournaldetails-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/welnenix/v1/paymentjournaldetails-v1-dtos.proto</summary>
   public static class PaymentjournaldetailsV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for WelneNix/v1/DTO/paymentjournaldetails-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/welnenix/v1/paymentjournaldetails-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Reading this property is what triggers the static constructor. Callers that register it at
       // startup therefore pay the parse cost up front and surface any descriptor fault early.

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.WelneNix.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from WelneNix.v1/SalesInvoicePaymentSchedules-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/welnenix/v1/salesinvoicepaymentschedules-v1-dtos.proto</summary>
   public static class SalesinvoicepaymentschedulesV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for WelneNix.v1/SalesInvoicePaymentSchedules-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/welnenix/v1/salesinvoicepaymentschedules-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

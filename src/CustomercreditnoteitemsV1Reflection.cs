@@ -9,7 +9,6 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-#region Generated Protodependancy
 namespace App.Grpc.Protobuf.WelneNix.v1 {
   /// <summary>Holder for reflection information generated from api/welnenix/v1/customercreditnoteitems-v1.proto</summary>
   public static class CustomercreditnoteitemsV1Reflection {
@@ -70,5 +69,4 @@ namespace App.Grpc.Protobuf.WelneNix.v1 {
   }
 }
 
-#endregion Generated Protodependancy
 #endregion Designer generated code
